@@ -1,7 +1,6 @@
 #!/usr/bin/env dotnet
 #:include **/*.cs
 #:property PublishAot=false
-// Unity's part: the scene of the four scripts, then one frame for each line of keys held.
 using UnityEngine;
 using TMPro;
 

@@ -1,4 +1,6 @@
 // Stand-in for the Unity engine: only what the scripts and Play.cs call.
+using System.Reflection;
+
 namespace UnityEngine;
 
 public class Component
@@ -9,7 +11,7 @@ public class Component
     public GameObject gameObject => new(name);
     public static void Destroy(GameObject obj) => Scene.RemoveAll(c => c.name == obj.name);
     public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Component { var copy = (T)original.MemberwiseClone(); Scene.Add(copy); return copy; }
-    public void SendMessage(string method, params object[] args) => GetType().GetMethod(method, (System.Reflection.BindingFlags)52).Invoke(this, args);
+    public void SendMessage(string method, params object[] args) => GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, args);
 }
 public record GameObject(string name)
 {
